@@ -238,6 +238,7 @@ namespace JalnoTra
 			// Test_LangVisibleSetOrOther can restore them in debug builds.
 			SetVisible_PortugueseToolStripMenuItem(false);
 			SetVisible_SpaishToolStripMenuItem(false);
+			Test_LangVisibleSetOrOther();
 			GlobalUtilityVar.IsDbgF1OfRealIsY();
 			GlobalUtilityVar.IsDbgF1OfRealIsY();
 			// Init1 comes last because it reads control sizes and menu settings that the title and
@@ -745,6 +746,87 @@ namespace JalnoTra
 			SetVisible_chinesehToolStripMenuItem(tmpfVisible);
 			SetVisible_PortugueseToolStripMenuItem(tmpfVisible);
 			SetVisible_SpaishToolStripMenuItem(tmpfVisible);			
+		}
+
+		private string M_CBetaVerStr = "b1";
+
+		private bool Act_GetIsFactory()
+		{
+			return isFactory;
+		}
+
+		/// <summary>
+		/// Factory mode comes from the settings file, except in the designer; Init1 and the title
+		/// read it.
+		/// </summary>
+		private void IsInDesighMode()
+		{
+			if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
+			{
+				isFactory = GlobalUtilityVar.GIsFactory;
+			}
+		}
+
+		private void setResouresPrinter()
+		{
+			choicePrinter = GlobalUtilityVar.GetLangDStr("请选择打印机");
+		}
+
+		/// <summary>
+		/// The btnMB2_ buttons of pnlMainB are twins of the grpBtnRgts buttons of the same names and
+		/// take their texts.
+		/// </summary>
+		public void InitLanguage_btnMB2()
+		{
+			btnPrinterTest.Text = GlobalUtilityVar.GetLangDStr("打印机测试");
+			btnAdvancedSettings.Text = GlobalUtilityVar.GetLangDStr("高级设置");
+			btnParameterSetting.Text = GlobalUtilityVar.GetLangDStr("参数设置");
+			btnCodePageSetting.Text = GlobalUtilityVar.GetLangDStr("代码页设置");
+			btnManageImage.Text = GlobalUtilityVar.GetLangDStr("图片管理");
+			btnFontDownload.Text = GlobalUtilityVar.GetLangDStr("字体下载");
+			btnDownloadImageFMode.Text = GlobalUtilityVar.GetLangDStr("下载图片(F模式)");
+			btnComplexTest.Text = GlobalUtilityVar.GetLangDStr("综合测试");
+			btnFWUpdate.Text = GlobalLangVar.SLang_All_00210030_11;
+			foreach (Control tmpBtn in pnlMainB.Controls)
+			{
+				tmpBtn.Text = grpBtnRgts.Controls[tmpBtn.Name.Substring("btnMB2_".Length)].Text;
+			}
+		}
+
+		/// <summary>
+		/// btnFWUpdate goes just below grpBtnRgts and pnlToolA keeps its design-time distance below
+		/// it.
+		/// </summary>
+		private void Act_SetPos_btnFWUpdate()
+		{
+			btnFWUpdate.Top = grpBtnRgts.Top + grpBtnRgts.Height + 8;
+			pnlToolA.Top = btnFWUpdate.Top + M_pnlToolA_Top - M_btnFWUpdate_Top;
+		}
+
+		private void AddALineToRichTextBoxA(string tmpfStr)
+		{
+			richTextBoxA.AppendText(tmpfStr + "\n");
+		}
+
+		private void Action_SetToolStripStatusTip()
+		{
+			toolStripStatusLabelA.Text = toolStripStatusTip1;
+		}
+
+		private void btnMore_Click(object sender, EventArgs e)
+		{
+			PMenuMore.Show(btnMore, 0, btnMore.Height);
+		}
+
+		private void PrinterListChanged(object sender, EventArgs e)
+		{
+			portChanged = true;
+		}
+
+		private void SetCurrentPrinter()
+		{
+			printer = new BasePrinter(ucPrinterListWithConfigure1.GetSelectedPrinterName());
+			portChanged = false;
 		}
 	}			
 		
