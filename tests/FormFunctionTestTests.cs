@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using JalnoTra;
 using PRT.Printer;
 using Xunit;
 
@@ -113,6 +112,7 @@ namespace JalnoTra.Tests
 				tmpForm.Action_InitLanguage();
 				Assert.Equal("Factory Settings", Get<Button>(tmpForm, "btnOfMainFm_btnFactorySetting").Text);
 				Assert.Equal("Settings", Get<ToolStripMenuItem>(tmpForm, "mitemSetting").Text);
+				Assert.Equal("Commands Test", Get<ToolStripMenuItem>(tmpForm, "mitemCommandsTest").Text);
 				Assert.Equal("Printer Test", Get<Button>(tmpForm, "btnPrinterTest").Text);
 				Assert.Equal("Printer Test", Get<Button>(tmpForm, "btnMB2_btnPrinterTest").Text);
 				Assert.Equal("Black mark length", GlobalLang_MyResources.HeadLength);
