@@ -25,7 +25,6 @@ namespace PRT.Printer
 	public class BasePrinter
 	{
 		public string PrinterName;
-		private int iWhichProtocol;
 
 		public BasePrinter(string tmpfPrinterName)
 		{
@@ -34,7 +33,8 @@ namespace PRT.Printer
 
 		public int Get_iWhichProtocol_01_Temp()
 		{
-			return iWhichProtocol;
+			// No device is driven, so no protocol is detected.
+			return 0;
 		}
 	}
 }
