@@ -403,9 +403,8 @@ namespace JalnoTra
 				Action_SetToolStripStatusTip();
 			}	
 			
-			// Both tabs get the same text key.
 			tabpMain_OpBtn.Text = GlobalLangVar.SLang_All_00210222_11;
-			tabpMain_Info.Text = GlobalLangVar.SLang_All_00210222_11;
+			tabpMain_Info.Text = GlobalUtilityVar.GetLangDStr("信息");
 		
 			mitemTool.Text = GlobalLangVar.SLang_All_00210271_11;
 			InitLanguage1_mitemCommandsTest();

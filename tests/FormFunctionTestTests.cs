@@ -113,6 +113,7 @@ namespace JalnoTra.Tests
 				Assert.Equal("Factory Settings", Get<Button>(tmpForm, "btnOfMainFm_btnFactorySetting").Text);
 				Assert.Equal("Settings", Get<ToolStripMenuItem>(tmpForm, "mitemSetting").Text);
 				Assert.Equal("Commands Test", Get<ToolStripMenuItem>(tmpForm, "mitemCommandsTest").Text);
+				Assert.Equal("Info", Get<TabPage>(tmpForm, "tabpMain_Info").Text);
 				Assert.Equal("Printer Test", Get<Button>(tmpForm, "btnPrinterTest").Text);
 				Assert.Equal("Printer Test", Get<Button>(tmpForm, "btnMB2_btnPrinterTest").Text);
 				Assert.Equal("Black mark length", GlobalLang_MyResources.HeadLength);
