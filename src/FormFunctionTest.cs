@@ -475,8 +475,8 @@ namespace JalnoTra
         /// </summary>
 		public void Init1()
 		{
-			int f1 = 0;
-			int f2 = 0;
+			int tmpW1 = 0;
+			int tmpH1 = 0;
 			btnMore.Visible = false;
 			if (GlobalUtilityVar.GIsDebug == true)
 			{
@@ -541,8 +541,8 @@ namespace JalnoTra
 			{
 				// Client width keeps a left margin on both sides of grpBtnRgts: left + width +
 				// left.
-				f1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left;
-				f2 = btnFWUpdate.Top + btnFWUpdate.Height + 12 + statusStripA.Height;
+				tmpW1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left;
+				tmpH1 = btnFWUpdate.Top + btnFWUpdate.Height + 12 + statusStripA.Height;
 			}
 			tabControlA.Visible = false;
 			if (GlobalUtilityVar.GIsDebug == true)
@@ -551,23 +551,23 @@ namespace JalnoTra
 				tabControlA.Visible = true;
 				tabControlA.BringToFront();
 				
-				tabControlA.Left = f1;
+				tabControlA.Left = tmpW1;
 				tabControlA.Top = ucPrinterListWithConfigure1.Top;
 				tabControlA.Height = this.ClientSize.Height - tabControlA.Top - statusStripA.Height;
 				AddALineToRichTextBoxA("...");
 				// In debug builds the width also includes the diagnostic tab control placed to the
 				// right of the button group.
-				f1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left + tabControlA.Width;
-				f2 = this.Height;
-				SetFormsize_When1_Dbg(f1, f2, GlobalConstVar.CV_SetFormsize__02_CWH);
+				tmpW1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left + tabControlA.Width;
+				tmpH1 = this.Height;
+				SetFormsize_When1_Dbg(tmpW1, tmpH1, GlobalConstVar.CV_SetFormsize__02_CWH);
 			}
 			else
 			{
-				f1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left;
+				tmpW1 = grpBtnRgts.Left + grpBtnRgts.Width + grpBtnRgts.Left;
 				// Normal client height ends 12 pixels below pnlToolA plus the status strip; it is
 				// read after pnlToolA has been positioned.
-				f2 = GetHeightByRelative1_FormClientHeight_AfterSetPnlToolAPos();
-				SetFormsize_When1_Normal(f1, f2, GlobalConstVar.CV_SetFormsize__02_CWH);
+				tmpH1 = GetHeightByRelative1_FormClientHeight_AfterSetPnlToolAPos();
+				SetFormsize_When1_Normal(tmpW1, tmpH1, GlobalConstVar.CV_SetFormsize__02_CWH);
 			}
 			
 			// The first size is captured once only, so later calls to Init1 keep the original size
