@@ -706,7 +706,6 @@ namespace JalnoTra
 		/// </summary>
 		public bool Action_CheckSetCurrentPrinter(bool tmpfShowMsgIsY)
 		{
-			bool tmp1I = false;
 			if (this.ucPrinterListWithConfigure1.SelectedPrinter() == false)
 			{
 				if (tmpfShowMsgIsY == true)
@@ -728,8 +727,7 @@ namespace JalnoTra
 				GlobalDevPrt.MY_SetPrinter(printer);
 			}
 			
-			tmp1I = true;
-			return tmp1I;
+			return true;
 		}
 		
 		private void SetChoiceToolStripMenuItem_Visible_AllLangToN()
